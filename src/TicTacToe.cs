@@ -36,8 +36,7 @@ namespace TicTacToe
             //initializing the buttons
             for (int i = 0; i <= playfield.GetUpperBound(0); i++)
             {
-                // Inner loop moves down, so playfield[i, j] is column i, row j; e.g. [2, 1] sits
-                // at (20 + 2*110, 55 + 110) = (240, 165).
+                // Inner loop moves down, so playfield[i, j] is column i, row j.
                 for (int j = 0; j <= playfield.GetUpperBound(1); j++)
                 {
                     Button newButton = new Button();
@@ -57,8 +56,7 @@ namespace TicTacToe
                     playfield[i, j] = newButton;
                 }
                 x += size + 10;
-                // Reset to the top for the next column; 110 per step leaves a 10 px gap between
-                // buttons.
+                // Reset to the top for the next column.
                 y = 55;
             }
         }
